@@ -3,7 +3,7 @@ namespace ASP {
     using System.Drawing;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.SessionState;

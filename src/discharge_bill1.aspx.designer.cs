@@ -7,7 +7,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class discharge_bill1_aspx : Discharge_bill, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
