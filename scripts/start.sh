@@ -12,13 +12,13 @@ fastcgi_port=${FASTCGI_PORT:-9000}
 mkdir -p "$run"
 dotnet build -nologo -v quiet discharge_bill1.csproj >"$run/build.log" 2>&1 || { cat "$run/build.log"; exit 1; }
 
-pg_ctlcluster 15 main start 2>/dev/null || pg_ctlcluster 15 main status >/dev/null
+pg_ctlcluster 15 main status >/dev/null 2>&1 || pg_ctlcluster 15 main start
 psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"; }
 [ "$(psql_admin "-c \"select 1 from pg_roles where rolname = 'hospital'\"")" = 1 ] ||
     psql_admin "-c \"create role hospital login password 'hospital'\""
 [ "$(psql_admin "-c \"select 1 from pg_database where datname = 'hospital'\"")" = 1 ] ||
     psql_admin "-c \"create database hospital owner hospital\""
-PGPASSWORD=hospital psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U hospital -d hospital -f db/schema.sql
+PGPASSWORD=hospital PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U hospital -d hospital -f db/schema.sql
 
 "$root/scripts/stop.sh"
 mkdir -p "$run/nginx"
@@ -38,7 +38,7 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $root/site;
-        location ~ \.aspx\$ {
+        location ~ \.(aspx|axd)\$ {
             fastcgi_pass 127.0.0.1:$fastcgi_port;
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
@@ -53,9 +53,10 @@ echo $! >"$run/fastcgi.pid"
 setsid nginx -c "$run/nginx.conf" >/dev/null 2>&1 < /dev/null &
 
 url=http://127.0.0.1:$port/discharge_bill1.aspx
+status() { curl -s -o /dev/null -w "%{http_code}" "$url"; }
 for _ in $(seq 60); do
-    curl -s -o /dev/null "$url" && break
+    [ "$(status)" = 302 ] && break
     sleep 1
 done
-curl -s -o /dev/null "$url" || { echo "the page did not start; see $run/fastcgi.log" >&2; exit 1; }
+[ "$(status)" = 302 ] || { echo "the page did not start; see $run/fastcgi.log" >&2; exit 1; }
 echo "$url"

@@ -29,6 +29,10 @@ namespace ASP {
                 global::ASP.discharge_bill1_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.discharge_bill1_aspx.@__initialized = true;
             }
+            // Mono's RadioButton validates its group on every postback even when neither of
+            // rb_internet and rb_no_internet was checked, an event it never registered, and so
+            // refuses each postback after the bill form renders them unchecked.
+            this.EnableEventValidation = false;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,7 +57,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control3();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 1967, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 2200, true));
             return @__ctrl;
         }
         
@@ -252,7 +256,7 @@ namespace ASP {
             @__ctrl.ColSpan = 3;
             @__ctrl.Attributes["style"] = "padding-left: 5px; width: 100%";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1967, 370, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2200, 137, true));
             System.Web.UI.WebControls.RadioButtonList @__ctrl1 = this.__BuildControlBRLchildbill();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                "));

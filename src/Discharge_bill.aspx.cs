@@ -57,6 +57,7 @@ public partial class Discharge_bill : System.Web.UI.Page
             {
                 ViewState["x"] = "0";
                 ViewState["y"] = "0";
+                ViewState["Maternity"] = "0";
 
                 tr_childdetails.Visible = false;
                 tr_childbilling.Visible = false;
@@ -864,7 +865,7 @@ public partial class Discharge_bill : System.Web.UI.Page
         try
         {
             string str1 = "A hospital has created a bill but it has not entered in the account table. Hospital ID:'"
-             + Session["hid"].ToString() + "'" + "    bill amount: '" + txtbalance.Text + "'" + "      billno:'"
+             + Session["hhid"].ToString() + "'" + "    bill amount: '" + txtbalance.Text + "'" + "      billno:'"
              + txtbillno.Text + "'";
 
            MailMessage MyMailMessage = new MailMessage("info@hospital-billing.example", "hospitaladmin@hospital-billing.example", "bill account problem", str1);
