@@ -128,6 +128,8 @@ namespace System.Data.SqlClient
 
         public CommandType CommandType { get; set; }
 
+        // PostgreSQL runs every command of a connection inside its open transaction, so the command
+        // need not carry it.
         public SqlTransaction Transaction { get; set; }
 
         public SqlParameterCollection Parameters { get; private set; }

@@ -6,7 +6,7 @@ namespace DischargeBill.Tests;
 public class BalanceTests
 {
     /// <summary>A patient booked before (with a balance left) and admitted again, viewing a new bill.</summary>
-    static async Task<(Browser, int)> Rebooked(double balance, double gross)
+    internal static async Task<(Browser, int)> Rebooked(double balance, double gross)
     {
         var hid = Db.NewHospital();
         Db.Exec("insert into patient values ('P3', @p0, true, 'Not Applicable', 'General')", hid);

@@ -48,16 +48,8 @@ public class LinkTests
     [Fact]
     public async Task EachPlusMinusButtonHidesAndShowsItsSection()
     {
-        var hid = Db.NewHospital();
-        Db.Exec("insert into patient values ('P3', @p0, true, 'Not Applicable', 'General')", hid);
-        Db.Book(hid, "P3", "No");
-        Db.Book(hid, "P3", "Yes");
-        Db.Exec("insert into patient_rebooking_balance values ('P3', @p0, 5000, 3000, 0, 100)", hid);
-        var browser = new Browser();
-        await browser.SignIn(hid);
-        await browser.CreateBill("P3", 1000);
-        var billno = browser.Options("drpbill")[1];
-        await browser.Choose("drpbill", billno);
+        var (browser, _) = await BalanceTests.Rebooked(100, 1000);
+        var billno = browser.Value("txtbillno");
         browser.Set("txtless", "400");
         await browser.Click("btn_partpayment");
         await browser.Choose("drpbill", billno);
