@@ -4,6 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 trap scripts/stop.sh EXIT
+export PAGE_ROOT=http://127.0.0.1:${PORT:-8080}/
 scripts/start.sh
 status=0
 dotnet test tests --nologo 2>&1 | tee run/test.log || status=$?

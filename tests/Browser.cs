@@ -74,7 +74,7 @@ public class Browser
     /// <summary>Chooses the option with this text in an auto-posting list.</summary>
     public Task Choose(string list, string text)
     {
-        var select = Regex.Match(Html, $"<select[^>]*name=\"{list}\".*?</select>", RegexOptions.Singleline).Value;
+        var select = ListMarkup(list);
         var option = Regex.Matches(select, "<option[^>]*value=\"([^\"]*)\"[^>]*>([^<]*)</option>")
             .First(o => Decode(o.Groups[2].Value) == text);
         Set(list, Decode(option.Groups[1].Value));
@@ -135,12 +135,12 @@ public class Browser
     }
 
     public List<string> Options(string list) =>
-        Regex.Matches(Regex.Match(Html, $"<select[^>]*name=\"{list}\".*?</select>", RegexOptions.Singleline).Value, "<option[^>]*>([^<]*)</option>")
+        Regex.Matches(ListMarkup(list), "<option[^>]*>([^<]*)</option>")
             .Select(o => Decode(o.Groups[1].Value)).ToList();
 
     /// <summary>The rows of the table with this id, each its cells' text joined by " | ".</summary>
     public List<string> Rows(string table) =>
-        Regex.Matches(Regex.Match(Html, $"<table[^>]*\\sid=\"{table}\".*?</table>", RegexOptions.Singleline).Value, "<tr.*?</tr>", RegexOptions.Singleline)
+        Regex.Matches(TableMarkup(table), "<tr.*?</tr>", RegexOptions.Singleline)
             .Select(row => string.Join(" | ", Regex.Matches(row.Value, "<t[dh].*?</t[dh]>", RegexOptions.Singleline).Select(cell => Plain(cell.Value))))
             .ToList();
 
@@ -150,7 +150,11 @@ public class Browser
 
     /// <summary>The postback targets of the links in the table with this id.</summary>
     public List<string> TargetsIn(string table) =>
-        Targets(Regex.Match(Html, $"<table[^>]*\\sid=\"{table}\".*?</table>", RegexOptions.Singleline).Value);
+        Targets(TableMarkup(table));
+
+    string ListMarkup(string list) => Regex.Match(Html, $"<select[^>]*name=\"{list}\".*?</select>", RegexOptions.Singleline).Value;
+
+    string TableMarkup(string id) => Regex.Match(Html, $"<table[^>]*\\sid=\"{id}\".*?</table>", RegexOptions.Singleline).Value;
 
     static string Attribute(string tag, string name)
     {
