@@ -184,7 +184,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                                 btn_billSUBMIT.Visible = true;
 
                                 //create bill number start
-                                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString();
                                 txtbillno.Text = strBillnumber;
                                 //create bill number end
                                 txtissue.Text = ViewState["date"].ToString();
@@ -343,7 +343,8 @@ public partial class Discharge_bill : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ex.Message.ToString();
+            ViewState["x"] = "0";
+            lblerror.Text = ex.Message.ToString();
         }
         finally
         {
@@ -456,7 +457,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                                         clear();
 
                                         //create bill number start
-                                        string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                                        string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString();
                                         txtbillno.Text = strBillnumber;
                                         //create bill number end
                                         show_indent();
@@ -481,7 +482,10 @@ public partial class Discharge_bill : System.Web.UI.Page
                         {
                             lblsubmit_result.Text = ex.Message.ToString();
                             i_error = 1;
-                            myTrans.Rollback();
+                            if (myTrans != null)
+                            {
+                                myTrans.Rollback();
+                            }
                         }
                         finally
                         {
@@ -1070,7 +1074,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 }
                 else
                 {
-                    string str1213 = "PB" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                    string str1213 = "PB" + DateTime.Now.ToFileTime().ToString();
 
                     string str12 = "insert into bill_part_payment(hid,pid,billno,part_bill_id,username,bill_payment_date,gross_bill,part_amount,remaining_amount,paypal_status) values ("
                     + Convert.ToInt32(Session["hhid"].ToString())
@@ -1114,7 +1118,10 @@ public partial class Discharge_bill : System.Web.UI.Page
         catch (Exception ex)
         {
             lblsubmit_result.Text = ex.Message.ToString() + ". Please contact NorneTec for this undesired problem.";
-            myTrans1.Rollback();
+            if (myTrans1 != null)
+            {
+                myTrans1.Rollback();
+            }
         }
         finally
         {
@@ -1286,11 +1293,12 @@ public partial class Discharge_bill : System.Web.UI.Page
             balance = 0;
         }
     }
-    private void update_account()
+    private bool update_account()
     {
         string strcon = common.connect();
         SqlConnection con = new SqlConnection(strcon);
         SqlCommand cmd = null;
+        bool updated = false;
         try
         {
             con.Open();
@@ -1331,7 +1339,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                     int s1 = cmd.ExecuteNonQuery();
                     if (s1 == 1)
                     {
-                        string str17 = "PB" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                        string str17 = "PB" + DateTime.Now.ToFileTime().ToString();
 
                         string str12="";
                         if (ViewState["adjusted_status"] == null)
@@ -1360,6 +1368,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                         if (s2 == 1)
                         {
                             myTrans2.Commit();
+                            updated = true;
                             if (txtbalance.Text != "0")
                             {
                                 lblsubmit_result.Text = "Part Payment Successful";
@@ -1408,6 +1417,7 @@ public partial class Discharge_bill : System.Web.UI.Page
         {
             con.Close();
         }
+        return updated;
     }
     protected void btn_fullpayment_Click(object sender, EventArgs e)
     {
@@ -1434,13 +1444,18 @@ public partial class Discharge_bill : System.Web.UI.Page
     }
     protected void txtless_TextChanged(object sender, EventArgs e)
     {
-        float lessamount = Convert.ToSingle(txtgross.Text) - Convert.ToSingle(txtless.Text);
-        txtbalance.Text = Convert.ToString(lessamount);
+        float gross_amount, less_amount;
+        if (float.TryParse(txtgross.Text, out gross_amount) && float.TryParse(txtless.Text, out less_amount))
+        {
+            float lessamount = gross_amount - less_amount;
+            txtbalance.Text = Convert.ToString(lessamount);
+        }
     }
     protected void btn_partpayment_Click(object sender, ImageClickEventArgs e)
     {
         Page.MaintainScrollPositionOnPostBack = true;
-        if (txtless.Text != "0")
+        float less_amount;
+        if (txtless.Text != "0" && float.TryParse(txtless.Text, out less_amount))
         {
             HiddenField1.Value = txtbalance.Text;
             old_bill_amount();
@@ -1496,7 +1511,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 btn_billSUBMIT.Visible = true;
 
                 //create bill number start
-                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString();
                 txtbillno.Text = strBillnumber;
                 //create bill number end
                 txtissue.Text = ViewState["date"].ToString();
@@ -1599,18 +1614,25 @@ public partial class Discharge_bill : System.Web.UI.Page
                 int s1 = cmd.ExecuteNonQuery();
                 if (s1 != 0)
                 {
-                    myTrans.Commit();
-                    lbladjust_msg.Text = "Payment adjusted from patient balance amount." +
-                       "<br/>" + "Adjusted Amount is :" + txtless.Text + "<br/>"
-                       + "Remaining Patient balance amount is :" + ViewState["now_patient_balance"].ToString();
-
-                    // make patient balance amount old
-                    ViewState["patient_balance"] = ViewState["now_patient_balance"].ToString();
-                    // update account amount after balance amount adjustment
+                    // update account amount with the balance amount adjustment; keep the adjustment only if that succeeds
                     ViewState["adjusted_status"] = "1";
-                    patient_balance();
-                    update_account();
-                    populate_bill();
+                    if (update_account())
+                    {
+                        myTrans.Commit();
+                        lbladjust_msg.Text = "Payment adjusted from patient balance amount." +
+                           "<br/>" + "Adjusted Amount is :" + txtless.Text + "<br/>"
+                           + "Remaining Patient balance amount is :" + ViewState["now_patient_balance"].ToString();
+
+                        // make patient balance amount old
+                        ViewState["patient_balance"] = ViewState["now_patient_balance"].ToString();
+                        patient_balance();
+                        populate_bill();
+                    }
+                    else
+                    {
+                        myTrans.Rollback();
+                        lbladjust_msg.Text = "Payment Failed.Please try again later";
+                    }
                 }
             }
             else
@@ -1622,7 +1644,10 @@ public partial class Discharge_bill : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            myTrans.Rollback();
+            if (myTrans != null)
+            {
+                myTrans.Rollback();
+            }
             lbladjust_msg.Text = ex.Message.ToString();
         }
         finally
@@ -1891,7 +1916,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 btn_billSUBMIT.Visible = true;
 
                 //create bill number start
-                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString().Substring(9, 3);
+                string strBillnumber = "B" + DateTime.Now.ToFileTime().ToString();
                 txtbillno.Text = strBillnumber;
                 //create bill number end
                 txtissue.Text = ViewState["date"].ToString();

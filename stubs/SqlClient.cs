@@ -29,9 +29,13 @@ namespace System.Data.SqlClient
             Connection.Close();
         }
 
+        // SQL Server begins the transaction at once, so a connection that is lost fails here, before
+        // there is a transaction; Npgsql would only begin it with the first command.
         public SqlTransaction BeginTransaction()
         {
-            return new SqlTransaction(Connection.BeginTransaction());
+            NpgsqlTransaction transaction = Connection.BeginTransaction();
+            new NpgsqlCommand("select 1", Connection, transaction).ExecuteNonQuery();
+            return new SqlTransaction(transaction);
         }
     }
 

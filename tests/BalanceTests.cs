@@ -54,6 +54,19 @@ public class BalanceTests
     }
 
     [Fact]
+    public async Task KeepsTheBalanceWhenTheBillCannotBeUpdated()
+    {
+        var (browser, hid) = await Rebooked(2000, 1500);
+        Db.Exec("delete from account_table where hid = @p0", hid);
+
+        await browser.Click("btn_adjust");
+
+        Assert.Equal("Payment Failed.Please try again later", browser.Text("lbladjust_msg"));
+        Assert.Equal("0|2000", Db.Scalar("select concat_ws('|', adjusted_amount, balance_amount) from patient_rebooking_balance where hid = @p0", hid));
+        Assert.Equal(0.0, Db.Scalar("select total_adjusted_by_bill from account_table_refunded where hid = @p0", hid));
+    }
+
+    [Fact]
     public async Task SaysWhenThereIsNoBalance()
     {
         var (browser, hid) = await Rebooked(0, 700);

@@ -21,9 +21,11 @@ public class BillTests
     {
         var (browser, hid) = await Admitted();
         await browser.Search("P1");
+        var opened = DateTime.Now.ToFileTime();
         await browser.Click("lkcreate_bill");
         var billno = browser.Value("txtbillno");
-        Assert.Matches("^B\\d{3}$", billno);
+        Assert.StartsWith("B", billno);
+        Assert.InRange(long.Parse(billno[1..]), opened, DateTime.Now.ToFileTime());
         Assert.Equal(Db.Scalar("select to_char(hos_righttime(1), 'Mon YYYY DD')"), browser.Value("txtissue"));
         Assert.Contains("Bill Currency : INR", browser.Text("lblcurrency"));
 
@@ -121,6 +123,9 @@ public class BillTests
         var (browser, hid) = await Admitted();
         await browser.CreateBill("P1", 1000);
         await browser.Choose("drpbill", browser.Options("drpbill")[1]);
+        await browser.Click("btn_partpayment");
+        Assert.Equal("Please Enter Payment Amount", browser.Text("lblsubmit_result"));
+        browser.Set("txtless", "");
         await browser.Click("btn_partpayment");
         Assert.Equal("Please Enter Payment Amount", browser.Text("lblsubmit_result"));
         Assert.Equal(0L, Db.Scalar("select count(*) from bill_part_payment where hid = @p0", hid));
