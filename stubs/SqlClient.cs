@@ -34,7 +34,10 @@ namespace System.Data.SqlClient
         public SqlTransaction BeginTransaction()
         {
             NpgsqlTransaction transaction = Connection.BeginTransaction();
-            new NpgsqlCommand("select 1", Connection, transaction).ExecuteNonQuery();
+            using (NpgsqlCommand command = new NpgsqlCommand("select 1", Connection, transaction))
+            {
+                command.ExecuteNonQuery();
+            }
             return new SqlTransaction(transaction);
         }
     }
