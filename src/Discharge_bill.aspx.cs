@@ -254,8 +254,8 @@ public partial class Discharge_bill : System.Web.UI.Page
 
     protected void InitializeComponent()
     {
-        btn_search.Click += new ImageClickEventHandler(ImageButton1_Click);
-        btn_billSUBMIT.Click += new ImageClickEventHandler(ImageButton2_Click);
+        btn_search.Click += new ImageClickEventHandler(btn_search_Click);
+        btn_billSUBMIT.Click += new ImageClickEventHandler(btn_billSUBMIT_Click);
     }
      
     private void fetch_child_ID()
@@ -351,7 +351,7 @@ public partial class Discharge_bill : System.Web.UI.Page
             con.Close();
         }
     }
-    protected void ImageButton2_Click(object sender, ImageClickEventArgs e)
+    protected void btn_billSUBMIT_Click(object sender, ImageClickEventArgs e)
     {
         Page.MaintainScrollPositionOnPostBack = true;
         if (i_error == 0)
@@ -513,7 +513,7 @@ public partial class Discharge_bill : System.Web.UI.Page
             }
         }
     }
-    protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
+    protected void btn_search_Click(object sender, ImageClickEventArgs e)
     {
         try
         {

@@ -140,7 +140,7 @@ namespace ASP {
         
         /// <summary>
         /// Creates the submit image button, which is fixed at 70 by 24 pixels. Its Click is wired
-        /// to ImageButton2_Click, so renaming that handler breaks the bill generation step.
+        /// to btn_billSUBMIT_Click, which creates the bill.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ImageButton __BuildControlbtn_billSUBMIT() {
@@ -155,7 +155,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(70, System.Web.UI.WebControls.UnitType.Pixel);
             // ImageButton raises ImageClickEventHandler, not EventHandler, so the handler must
             // take ImageClickEventArgs.
-            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton2_Click);
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.btn_billSUBMIT_Click);
             return @__ctrl;
         }
         

@@ -158,7 +158,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// The search button. Its Click is wired to ImageButton1_Click by InitializeComponent, so
+        /// The search button. Its Click is wired to btn_search_Click by InitializeComponent, so
         /// it is not wired here.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
