@@ -273,8 +273,7 @@ public partial class Discharge_bill : System.Web.UI.Page
             con.Open();
             string str = "select p.pid,b.pbstatus,p.status,p.Mediclaim_company,p.deptname from patient p,booking b where p.pid=@pid and p.hid="
                 + Convert.ToInt32(Session["hhid"].ToString()) + " and p.pid=b.pid and p.hid=b.hid";
-            SqlCommand cn = null;
-            cn = new SqlCommand(str, con);
+            SqlCommand cn = new SqlCommand(str, con);
             cn.CommandType = CommandType.Text;
             cn.Parameters.AddWithValue("@pid", txtPID_search.Text);
             SqlDataAdapter da = new SqlDataAdapter();
@@ -399,8 +398,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                                     + ",@billno,@uname,@issue_date,'','2',1,@child_id)";
                             }
 
-                             SqlCommand cmd = null;
-                            cmd = new SqlCommand(strnew, con);
+                            SqlCommand cmd = new SqlCommand(strnew, con);
                             cmd.CommandType = CommandType.Text;
                             cmd.Transaction = myTrans;
                             cmd.Parameters.AddWithValue("@bed_charge", txtbedchrg.Text);
@@ -426,7 +424,6 @@ public partial class Discharge_bill : System.Web.UI.Page
                                 string strindent = "";
                                 int i = 0;
                                 int n = 0;
-                                n = 0;
                                 for (; n <= arrl.Count - 1; n++)
                                 {
                                     strindent = arrl[n].ToString();
@@ -835,8 +832,7 @@ public partial class Discharge_bill : System.Web.UI.Page
             //admin account insert.................................................................
             SqlCommand cmd = new SqlCommand("HOS_insert_bill_account", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            SqlParameter param = new SqlParameter();
-            param = cmd.Parameters.Add("@hid", SqlDbType.Int);
+            SqlParameter param = cmd.Parameters.Add("@hid", SqlDbType.Int);
             param.Direction = ParameterDirection.Input;
             param.Value = Convert.ToInt32(Session["hhid"].ToString());
             param = cmd.Parameters.Add("@total_bill", SqlDbType.Float);
@@ -1026,8 +1022,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 + Convert.ToInt32(Session["hhid"].ToString()) + " and billno=@billno";
 
             myTrans1 = con.BeginTransaction();
-            SqlCommand cmd = null;
-            cmd = new SqlCommand(str, con);
+            SqlCommand cmd = new SqlCommand(str, con);
             cmd.Transaction = myTrans1;
             cmd.CommandType = CommandType.Text;
             cmd.Parameters.AddWithValue("@payment_date", ViewState["date"].ToString());
@@ -1041,8 +1036,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 cmd = new SqlCommand("HOS_update_bill_account", con);
                 cmd.Transaction = myTrans1;
                 cmd.CommandType = CommandType.StoredProcedure;
-                SqlParameter param = new SqlParameter();
-                param = cmd.Parameters.Add("@hid", SqlDbType.Int);
+                SqlParameter param = cmd.Parameters.Add("@hid", SqlDbType.Int);
                 param.Direction = ParameterDirection.Input;
                 param.Value = Convert.ToInt32(Session["hhid"].ToString());
                 param = cmd.Parameters.Add("@pending_bill", SqlDbType.Float, 8);
@@ -1050,13 +1044,13 @@ public partial class Discharge_bill : System.Web.UI.Page
                 param.Value = Convert.ToSingle(txtgross.Text);
                 param = cmd.Parameters.Add("@bill_payed_user", SqlDbType.Float);
                 param.Direction = ParameterDirection.Input;
-                param.Value = Convert.ToSingle(0.0);
+                param.Value = 0f;
                 param = cmd.Parameters.Add("@bill_payed_admin", SqlDbType.Float);
                 param.Direction = ParameterDirection.Input;
                 param.Value = Convert.ToSingle(txtgross.Text);
                 param = cmd.Parameters.Add("@user_bill_minus_service", SqlDbType.Float);
                 param.Direction = ParameterDirection.Input;
-                param.Value = Convert.ToSingle(0.0);
+                param.Value = 0f;
                 int s = cmd.ExecuteNonQuery();
                 if (s == 0)
                 {
@@ -1136,12 +1130,9 @@ public partial class Discharge_bill : System.Web.UI.Page
         try
         {
             con.Open();
-            SqlCommand cmd = null;
-
-            cmd = new SqlCommand("HOS_righttime", con);
+            SqlCommand cmd = new SqlCommand("HOS_righttime", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            SqlParameter param = new SqlParameter();
-            param = new SqlParameter("@hid", SqlDbType.Int);
+            SqlParameter param = new SqlParameter("@hid", SqlDbType.Int);
             param.Direction = ParameterDirection.Input;
             param.Value = Convert.ToInt32(Session["hhid"].ToString());
             cmd.Parameters.Add(param);
@@ -1673,13 +1664,11 @@ public partial class Discharge_bill : System.Web.UI.Page
         try
         {
             con.Open();
-            SqlDataAdapter da = null;
-            DataSet ds = null;
-            da = new SqlDataAdapter("select * from patient_pharmacy_bill where pid=@pid and hid="
+            SqlDataAdapter da = new SqlDataAdapter("select * from patient_pharmacy_bill where pid=@pid and hid="
                 + Convert.ToInt32(Session["hhid"].ToString())
                 + " and status=0 order by cast(indent_date as datetime)", con);
             da.SelectCommand.Parameters.AddWithValue("@pid", txtPID_search.Text);
-            ds = new DataSet();
+            DataSet ds = new DataSet();
             da.Fill(ds);
 
             if (ds.Tables[0].Rows.Count > 0)
@@ -1743,14 +1732,12 @@ public partial class Discharge_bill : System.Web.UI.Page
         try
         {
             con.Open();
-            SqlDataAdapter da = null;
-            DataSet ds = null;
-            da = new SqlDataAdapter("select * from patient_pharmacy_bill where pid=@pid and hid="
+            SqlDataAdapter da = new SqlDataAdapter("select * from patient_pharmacy_bill where pid=@pid and hid="
                 + Convert.ToInt32(Session["hhid"].ToString())
                 + " and billno=@billno", con);
             da.SelectCommand.Parameters.AddWithValue("@pid", txtPID_search.Text);
             da.SelectCommand.Parameters.AddWithValue("@billno", billno);
-            ds = new DataSet();
+            DataSet ds = new DataSet();
             da.Fill(ds);
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -1854,12 +1841,10 @@ public partial class Discharge_bill : System.Web.UI.Page
             try
             {
                 con.Open();
-                SqlDataAdapter da = null;
-                DataSet ds = null;
-                da = new SqlDataAdapter("select * from tblNewBornDetails where MotherID=@mother_id and HospitalID="
+                SqlDataAdapter da = new SqlDataAdapter("select * from tblNewBornDetails where MotherID=@mother_id and HospitalID="
                     + Convert.ToInt32(Session["hhid"].ToString()), con);
                 da.SelectCommand.Parameters.AddWithValue("@mother_id", txtPID_search.Text);
-                ds = new DataSet();
+                DataSet ds = new DataSet();
                 da.Fill(ds);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
