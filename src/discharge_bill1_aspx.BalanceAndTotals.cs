@@ -216,13 +216,12 @@ namespace ASP {
         }
         
         private System.Web.UI.WebControls.DataGrid __BuildControldg_balance_details() {
-            System.Web.UI.Page __parser = this;
             System.Web.UI.WebControls.DataGrid __ctrl;
             __ctrl = new System.Web.UI.WebControls.DataGrid();
             this.dg_balance_details = __ctrl;
             // The skin is applied before the properties below, so the explicit font, width and
             // style settings that follow win over any theme values.
-            __ctrl.ApplyStyleSheetSkin(__parser);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "dg_balance_details";
             // Columns are declared explicitly below, so only the five bound fields appear and
             // their header texts and order are fixed here rather than taken from the data source.
@@ -341,11 +340,10 @@ namespace ASP {
         /// hold invalid values.
         /// </summary>
         private System.Web.UI.WebControls.LinkButton __BuildControlbtn_print() {
-            System.Web.UI.Page __parser = this;
             System.Web.UI.WebControls.LinkButton __ctrl;
             __ctrl = new System.Web.UI.WebControls.LinkButton();
             this.btn_print = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(__parser);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_print";
             __ctrl.CausesValidation = false;
             __ctrl.Font.Bold = false;
@@ -353,10 +351,10 @@ namespace ASP {
             __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            System.Web.UI.IParserAccessor __parser1 = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             // The link text is static markup inside the button; the red underlined part is the
             // clickable cue.
-            __parser1.AddParsedSubObject(new System.Web.UI.LiteralControl("<font color=\"red\"><u>Click Here</u></font> to take a print of this bill."));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<font color=\"red\"><u>Click Here</u></font> to take a print of this bill."));
             return __ctrl;
         }
         
@@ -427,11 +425,10 @@ namespace ASP {
         /// txtbalance, txtless and HiddenField1.
         /// </summary>
         private System.Web.UI.WebControls.TextBox __BuildControltxtgross() {
-            System.Web.UI.Page __parser = this;
             System.Web.UI.WebControls.TextBox __ctrl;
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtgross = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(__parser);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtgross";
             __ctrl.CssClass = "Form_fields";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Percentage);
@@ -492,11 +489,10 @@ namespace ASP {
         /// without a postback.
         /// </summary>
         private System.Web.UI.WebControls.TextBox __BuildControltxtless() {
-            System.Web.UI.Page __parser = this;
             System.Web.UI.WebControls.TextBox __ctrl;
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtless = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(__parser);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtless";
             __ctrl.CssClass = "Form_fields";
             // The ids passed to count_bill must match the client ids the browser sees for
@@ -572,11 +568,10 @@ namespace ASP {
         /// input.
         /// </summary>
         private System.Web.UI.WebControls.TextBox __BuildControltxtbalance() {
-            System.Web.UI.Page __parser = this;
             System.Web.UI.WebControls.TextBox __ctrl;
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtbalance = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(__parser);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtbalance";
             __ctrl.BorderColor = System.Drawing.Color.Transparent;
             __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(0, System.Web.UI.WebControls.UnitType.Pixel);

@@ -247,9 +247,8 @@ namespace ASP {
             // A control with Visible set to false is not rendered at all. The link and its Click
             // event exist in the browser only after server code sets Visible to true.
             @__ctrl.Visible = false;
-            string[] @__tmp11 = new string[1];
-            @__tmp11[0] = "Verdana";
-            @__ctrl.Font.Names = @__tmp11;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7D, System.Web.UI.WebControls.UnitType.Point));
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Import Pharmacy Record"));
@@ -497,9 +496,8 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             // ToolTip renders as the HTML title attribute, which the browser shows on hover.
             @__ctrl.ToolTip = "View the pharmacy bill included in this main bill";
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Verdana";
-            @__ctrl.Font.Names = @__tmp10;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
             // The fixed 138-pixel width keeps the link text on one line next to the image cell.
@@ -630,9 +628,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_adding_msg";
             @__ctrl.Font.Bold = false;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Verdana";
-            @__ctrl.Font.Names = @__tmp10;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             // This width is 90 percent of the containing cell, so long messages wrap inside it.
@@ -679,9 +676,8 @@ namespace ASP {
             __ctrl.BackColor = System.Drawing.Color.DarkGray;
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Verdana";
-            __ctrl.Font.Names = @__tmp10;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -701,9 +697,8 @@ namespace ASP {
             // one therefore cannot turn bold, italic, overline, strikeout or underline back on.
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Verdana";
-            __ctrl.Font.Names = @__tmp10;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -719,9 +714,8 @@ namespace ASP {
             // these flags. This style gives no height, unlike the other item style.
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Verdana";
-            __ctrl.Font.Names = @__tmp10;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;

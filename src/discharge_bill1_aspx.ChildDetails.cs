@@ -19,10 +19,8 @@ namespace ASP {
             __ctrl.Font.Italic = false;
             // Names gets a new one-element array. It replaces any font list from the skin or CSS,
             // leaving just Verdana.
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_8 = new string[1];
-            fontTemp_8[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_8;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             // 8 point gives a FontUnit of "8pt". Header and item styles share this size so the
             // rows line up.
@@ -36,10 +34,8 @@ namespace ASP {
         private void __BuildControl__control91(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_9 = new string[1];
-            fontTemp_9[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_9;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -70,10 +66,8 @@ namespace ASP {
         private void __BuildControl__control93(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_10 = new string[1];
-            fontTemp_10[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_10;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -85,10 +79,8 @@ namespace ASP {
         private void __BuildControl__control94(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_11 = new string[1];
-            fontTemp_11[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_11;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -113,10 +105,8 @@ namespace ASP {
         private void __BuildControl__control96(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_12 = new string[1];
-            fontTemp_12[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_12;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -128,10 +118,8 @@ namespace ASP {
         private void __BuildControl__control97(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_13 = new string[1];
-            fontTemp_13[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_13;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -159,10 +147,8 @@ namespace ASP {
         private void __BuildControl__control99(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_14 = new string[1];
-            fontTemp_14[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_14;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -174,10 +160,8 @@ namespace ASP {
         private void __BuildControl__control100(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_15 = new string[1];
-            fontTemp_15[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_15;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -204,10 +188,8 @@ namespace ASP {
         private void __BuildControl__control102(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_16 = new string[1];
-            fontTemp_16[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_16;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -219,10 +201,8 @@ namespace ASP {
         private void __BuildControl__control103(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_17 = new string[1];
-            fontTemp_17[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_17;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -248,10 +228,8 @@ namespace ASP {
         private void __BuildControl__control105(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_18 = new string[1];
-            fontTemp_18[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_18;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -263,10 +241,8 @@ namespace ASP {
         private void __BuildControl__control106(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.Font.Bold = false;
             __ctrl.Font.Italic = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = __ctrl.Font;
-            string[] fontTemp_19 = new string[1];
-            fontTemp_19[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_19;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Overline = false;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Strikeout = false;
@@ -293,20 +269,20 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control85(System.Web.UI.WebControls.DataGridColumnCollection __ctrl) {
-            System.Web.UI.WebControls.BoundColumn boundcolumn1 = this.__BuildControl__control86();
-            __ctrl.Add(boundcolumn1);
-            System.Web.UI.WebControls.BoundColumn boundcolumn2 = this.__BuildControl__control89();
-            __ctrl.Add(boundcolumn2);
-            System.Web.UI.WebControls.BoundColumn boundcolumn3 = this.__BuildControl__control92();
-            __ctrl.Add(boundcolumn3);
-            System.Web.UI.WebControls.BoundColumn boundcolumn4 = this.__BuildControl__control95();
-            __ctrl.Add(boundcolumn4);
-            System.Web.UI.WebControls.BoundColumn boundcolumn5 = this.__BuildControl__control98();
-            __ctrl.Add(boundcolumn5);
-            System.Web.UI.WebControls.BoundColumn boundcolumn6 = this.__BuildControl__control101();
-            __ctrl.Add(boundcolumn6);
-            System.Web.UI.WebControls.ButtonColumn buttoncolumn1 = this.__BuildControl__control104();
-            __ctrl.Add(buttoncolumn1);
+            System.Web.UI.WebControls.BoundColumn __ctrl1 = this.__BuildControl__control86();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.BoundColumn __ctrl2 = this.__BuildControl__control89();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.BoundColumn __ctrl3 = this.__BuildControl__control92();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.WebControls.BoundColumn __ctrl4 = this.__BuildControl__control95();
+            __ctrl.Add(__ctrl4);
+            System.Web.UI.WebControls.BoundColumn __ctrl5 = this.__BuildControl__control98();
+            __ctrl.Add(__ctrl5);
+            System.Web.UI.WebControls.BoundColumn __ctrl6 = this.__BuildControl__control101();
+            __ctrl.Add(__ctrl6);
+            System.Web.UI.WebControls.ButtonColumn __ctrl7 = this.__BuildControl__control104();
+            __ctrl.Add(__ctrl7);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -370,18 +346,17 @@ namespace ASP {
             // The embedded line break and spaces come from the markup layout. Browsers treat them
             // as whitespace within the style value.
             @__ctrl.Attributes["style"] = "padding-right: 3px; padding-left: 3px; padding-bottom: 3px;\r\n                                                                                                width: 100%; padding-top: 3px";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            tempParser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
-            System.Web.UI.WebControls.DataGrid DGchilddetails1 = this.__BuildControlDGchilddetails();
-            tempParser.AddParsedSubObject(DGchilddetails1);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
+            System.Web.UI.WebControls.DataGrid __ctrl1 = this.__BuildControlDGchilddetails();
+            @__parser.AddParsedSubObject(__ctrl1);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control81(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell1 = this.__BuildControl__control82();
-            __ctrl.Add(htmltablecell1);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control82();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -402,10 +377,8 @@ namespace ASP {
             this.lbl_child = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_child";
-            System.Web.UI.WebControls.FontInfo __styleFontNames = @__ctrl.Font;
-            string[] fontTemp_21 = new string[1];
-            fontTemp_21[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_21;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Percentage);
@@ -418,18 +391,17 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "left";
             @__ctrl.Attributes["style"] = "padding-left: 5px; width: 100%";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            tempParser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                    "));
-            System.Web.UI.WebControls.Label lbl_child1 = this.__BuildControllbl_child();
-            tempParser.AddParsedSubObject(lbl_child1);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                    "));
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbl_child();
+            @__parser.AddParsedSubObject(__ctrl1);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control109(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell2 = this.__BuildControl__control110();
-            __ctrl.Add(htmltablecell2);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control110();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -446,16 +418,15 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "left";
             @__ctrl.Attributes["style"] = "padding-left: 5px; width: 100%; height: 12px";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            tempParser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control112(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell3 = this.__BuildControl__control113();
-            __ctrl.Add(htmltablecell3);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control113();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -485,22 +456,21 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "right";
             @__ctrl.Attributes["style"] = "padding-right: 5px; width: 100%;padding-left: 5px; padding-bottom: 5px;";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The static HTML around the image is read from the page's resource block by offset
             // and length. The two numbers must match that block exactly, or the output will be
             // garbled or cut short.
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2337, 1159, true));
-            System.Web.UI.WebControls.Image Image31 = this.__BuildControlImage3();
-            tempParser.AddParsedSubObject(Image31);
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(3496, 2324, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2337, 1159, true));
+            System.Web.UI.WebControls.Image __ctrl1 = this.__BuildControlImage3();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(3496, 2324, true));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control114(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell4 = this.__BuildControl__control115();
-            __ctrl.Add(htmltablecell4);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control115();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -517,14 +487,14 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control79(System.Web.UI.HtmlControls.HtmlTableRowCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableRow htmltablerow1 = this.__BuildControl__control80();
-            __ctrl.Add(htmltablerow1);
-            System.Web.UI.HtmlControls.HtmlTableRow htmltablerow2 = this.__BuildControl__control108();
-            __ctrl.Add(htmltablerow2);
-            System.Web.UI.HtmlControls.HtmlTableRow htmltablerow3 = this.__BuildControl__control111();
-            __ctrl.Add(htmltablerow3);
-            System.Web.UI.HtmlControls.HtmlTableRow htmltablerow4 = this.__BuildControlTr3();
-            __ctrl.Add(htmltablerow4);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl1 = this.__BuildControl__control80();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl2 = this.__BuildControl__control108();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl3 = this.__BuildControl__control111();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlTableRow __ctrl4 = this.__BuildControlTr3();
+            __ctrl.Add(__ctrl4);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -552,24 +522,23 @@ namespace ASP {
             // count requires changing this value.
             @__ctrl.ColSpan = 3;
             @__ctrl.Attributes["style"] = "padding-right: 5px; padding-left: 5px; padding-bottom: 5px;\r\n                                                                    width: 100%; padding-top: 5px";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The same offset-and-length rule applies here. The three literals must come out in
             // order, around the toggle button and the inner table.
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5820, 1442, true));
-            System.Web.UI.WebControls.ImageButton btn_plusminus_child1 = this.__BuildControlbtn_plusminus_child();
-            tempParser.AddParsedSubObject(btn_plusminus_child1);
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7262, 1534, true));
-            System.Web.UI.HtmlControls.HtmlTable tbl_childdetails1 = this.__BuildControltbl_childdetails();
-            tempParser.AddParsedSubObject(tbl_childdetails1);
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(8796, 394, true));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5820, 1442, true));
+            System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlbtn_plusminus_child();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7262, 1534, true));
+            System.Web.UI.HtmlControls.HtmlTable __ctrl2 = this.__BuildControltbl_childdetails();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(8796, 394, true));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control77(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell5 = this.__BuildControl__control78();
-            __ctrl.Add(htmltablecell5);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control78();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -633,10 +602,8 @@ namespace ASP {
             // The RGB values 255, 51, 0 give an orange-red. The CssClass "font" may also set
             // colour, but this inline ForeColor renders as a style attribute and wins.
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(51)), ((int)(0)));
-            System.Web.UI.WebControls.FontInfo __styleFontNames = @__ctrl.Font;
-            string[] fontTemp_22 = new string[1];
-            fontTemp_22[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_22;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             // 36 percent of the containing cell, so long error text wraps.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(36, System.Web.UI.WebControls.UnitType.Percentage);
@@ -651,16 +618,15 @@ namespace ASP {
             // It spans four columns, unlike the child-details cell, which spans three.
             @__ctrl.ColSpan = 4;
             @__ctrl.Attributes["style"] = "width: 20%";
-            System.Web.UI.IParserAccessor tempParser;
-            tempParser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            tempParser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(9190, 1660, true));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(9190, 1660, true));
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control118(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
-            System.Web.UI.HtmlControls.HtmlTableCell htmltablecell6 = this.__BuildControl__control119();
-            __ctrl.Add(htmltablecell6);
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl1 = this.__BuildControl__control119();
+            __ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -679,10 +645,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblmediclaim";
             @__ctrl.Font.Bold = false;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = @__ctrl.Font;
-            string[] fontTemp_23 = new string[1];
-            fontTemp_23[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_23;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             // Plain black label next to the red, bold lk_medi link.
             @__ctrl.ForeColor = System.Drawing.Color.Black;
@@ -697,10 +661,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lk_medi";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo __styleFontNames = @__ctrl.Font;
-            string[] fontTemp_24 = new string[1];
-            fontTemp_24[0] = "Verdana";
-            __styleFontNames.Names = fontTemp_24;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
             @__ctrl.ForeColor = System.Drawing.Color.Red;

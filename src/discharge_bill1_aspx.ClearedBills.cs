@@ -30,11 +30,11 @@ namespace ASP {
             // This whitespace literal and similar ones keep the markup's line breaks and
             // indentation. They affect only the HTML text, not the layout.
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                "));
-            System.Web.UI.WebControls.Label lblmediclaim = this.__BuildControllblmediclaim();
-            __parser.AddParsedSubObject(lblmediclaim);
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllblmediclaim();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                    "));
-            System.Web.UI.WebControls.LinkButton lk_medi = this.__BuildControllk_medi();
-            __parser.AddParsedSubObject(lk_medi);
+            System.Web.UI.WebControls.LinkButton __ctrl2 = this.__BuildControllk_medi();
+            __parser.AddParsedSubObject(__ctrl2);
             return @__ctrl;
         }
         
@@ -493,10 +493,8 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-right: 3px; padding-left: 3px; padding-bottom: 3px;\r\n                                                                                                width: 100%; padding-top: 3px");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                                                "));
-            // This local has the same name as the DataGrid1 field. Both refer to the instance the
-            // builder just created and stored in the field.
-            System.Web.UI.WebControls.DataGrid DataGrid1 = this.__BuildControlDataGrid1();
-            __parser.AddParsedSubObject(DataGrid1);
+            System.Web.UI.WebControls.DataGrid __ctrl1 = this.__BuildControlDataGrid1();
+            __parser.AddParsedSubObject(__ctrl1);
             return @__ctrl;
         }
         
@@ -590,14 +588,14 @@ namespace ASP {
             // The children go into the cell in markup order: static text, the toggle button,
             // static text, Table7, static text, the "not found" label, then trailing text. The
             // rendered HTML follows that sequence.
-            System.Web.UI.WebControls.ImageButton ImageButton1 = this.__BuildControlImageButton1();
-            __parser.AddParsedSubObject(ImageButton1);
+            System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton1();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12603, 1315, true));
-            System.Web.UI.HtmlControls.HtmlTable Table7 = this.__BuildControlTable7();
-            __parser.AddParsedSubObject(Table7);
+            System.Web.UI.HtmlControls.HtmlTable __ctrl2 = this.__BuildControlTable7();
+            __parser.AddParsedSubObject(__ctrl2);
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13918, 668, true));
-            System.Web.UI.WebControls.Label lbl_ClearedBill_Notfound = this.__BuildControllbl_ClearedBill_Notfound();
-            __parser.AddParsedSubObject(lbl_ClearedBill_Notfound);
+            System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControllbl_ClearedBill_Notfound();
+            __parser.AddParsedSubObject(__ctrl3);
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(14586, 360, true));
             return @__ctrl;
         }
