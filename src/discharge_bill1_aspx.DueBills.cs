@@ -675,10 +675,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control187(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 184 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("pname"), System.Globalization.CultureInfo.CurrentCulture);
@@ -748,10 +746,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control188(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 190 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("dept"), System.Globalization.CultureInfo.CurrentCulture);
@@ -821,10 +817,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control189(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 196 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("dname"), System.Globalization.CultureInfo.CurrentCulture);
@@ -894,10 +888,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control190(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 202 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("btype"), System.Globalization.CultureInfo.CurrentCulture);
@@ -967,10 +959,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control191(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 199 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("bid"), System.Globalization.CultureInfo.CurrentCulture);
@@ -1040,10 +1030,8 @@ namespace ASP {
         }
         
         public void __DataBinding__control192(object sender, System.EventArgs e) {
-            global::System.Web.UI.WebControls.Label target;
-            target = ((global::System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control container;
-            container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(target.BindingContainer));
             
             #line 206 "discharge_bill1.aspx"
             target.Text = System.Convert.ToString(this.Eval("reg_date"), System.Globalization.CultureInfo.CurrentCulture);
