@@ -1068,7 +1068,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                 }
                 else
                 {
-                    string str1213 = "PB" + DateTime.Now.ToFileTime().ToString();
+                    string strPartBillnumber = "PB" + DateTime.Now.ToFileTime().ToString();
 
                     string str12 = "insert into bill_part_payment(hid,pid,billno,part_bill_id,username,bill_payment_date,gross_bill,part_amount,remaining_amount,paypal_status) values ("
                     + Convert.ToInt32(Session["hhid"].ToString())
@@ -1078,7 +1078,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                     cmd.Transaction = myTrans1;
                     cmd.Parameters.AddWithValue("@pid", txtpid.Text);
                     cmd.Parameters.AddWithValue("@billno", txtbillno.Text);
-                    cmd.Parameters.AddWithValue("@part_bill_id", str1213);
+                    cmd.Parameters.AddWithValue("@part_bill_id", strPartBillnumber);
                     cmd.Parameters.AddWithValue("@uname", Session["uname"].ToString());
                     cmd.Parameters.AddWithValue("@payment_date", ViewState["date"].ToString());
                     cmd.Parameters.AddWithValue("@gross", txtgross.Text);
@@ -1330,7 +1330,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                     int s1 = cmd.ExecuteNonQuery();
                     if (s1 == 1)
                     {
-                        string str17 = "PB" + DateTime.Now.ToFileTime().ToString();
+                        string strPartBillnumber = "PB" + DateTime.Now.ToFileTime().ToString();
 
                         string str12="";
                         if (ViewState["adjusted_status"] == null)
@@ -1349,7 +1349,7 @@ public partial class Discharge_bill : System.Web.UI.Page
                         cmd.Transaction = myTrans2;
                         cmd.Parameters.AddWithValue("@pid", txtpid.Text);
                         cmd.Parameters.AddWithValue("@billno", txtbillno.Text);
-                        cmd.Parameters.AddWithValue("@part_bill_id", str17);
+                        cmd.Parameters.AddWithValue("@part_bill_id", strPartBillnumber);
                         cmd.Parameters.AddWithValue("@uname", Session["uname"].ToString());
                         cmd.Parameters.AddWithValue("@payment_date", ViewState["date"].ToString());
                         cmd.Parameters.AddWithValue("@gross", txtgross.Text);
