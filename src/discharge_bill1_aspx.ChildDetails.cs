@@ -289,7 +289,7 @@ namespace ASP {
         private void __BuildControl__control107(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // The RGB values 44, 97, 169 give a blue header bar. Text is set to white and bold
             // below for contrast.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(44)), ((int)(97)), ((int)(169)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(44, 97, 169);
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
             __ctrl.Font.Overline = false;
@@ -601,7 +601,7 @@ namespace ASP {
             @__ctrl.Font.Bold = false;
             // The RGB values 255, 51, 0 give an orange-red. The CssClass "font" may also set
             // colour, but this inline ForeColor renders as a style attribute and wins.
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(51)), ((int)(0)));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));

@@ -262,7 +262,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control183(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(44)), ((int)(97)), ((int)(169)));
+            __ctrl.BackColor = global::System.Drawing.Color.FromArgb(44, 97, 169);
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
             __ctrl.Font.Overline = false;
